@@ -33,8 +33,9 @@ namespace GTRozszerzenie.Tests
 
         private readonly formMain _form = new formMain();
         /// <summary>
-        /// One folder for all tests, emptied before each: Mono's file dialog opens in the folder
-        /// used last, and one that no longer exists brings up a message box of its own.
+        /// One folder for all tests, emptied before each, where the open dialog starts. Mono's file
+        /// dialog otherwise starts in the folder used last, and brings up a message box of its own
+        /// when that folder no longer exists.
         /// </summary>
         private readonly string _folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Wzorce");
         #endregion // Private member variables
@@ -47,6 +48,7 @@ namespace GTRozszerzenie.Tests
                 Directory.Delete(this._folder, true);
             }
             Directory.CreateDirectory(this._folder);
+            this.Pole<OpenFileDialog>("openFileDialog").InitialDirectory = this._folder;
             this._form.Show();
         }
 
@@ -86,7 +88,7 @@ namespace GTRozszerzenie.Tests
         /// Clicks the button and answers the file dialog that it opens as a user does: types the
         /// path, if one is given, and presses Open or Save. Returns the text of the first message
         /// box that follows, or null. Every other window, and a dialog still open 5 s after its
-        /// answer, is closed, so a test cannot hang on it.
+        /// answer, is closed.
         /// </summary>
         private string Wykonaj(string przycisk, string dialog, string sciezka)
         {
