@@ -108,7 +108,7 @@ namespace GTRozszerzenie
                     this._textPodpisOdebr = null;
 
                     // Wyszukaj obiekt dotyczacy wystawil i odebral
-                    bool czyZnalazlSecje = false;
+                    bool czyZnalazlSekcje = false;
                     // Only report footer sections are searched. The first section named
                     // "SecWystOdebr" ends both loops.
                     foreach (Area area in this._report.Areas)
@@ -149,19 +149,19 @@ namespace GTRozszerzenie
                                         }
                                     }
 
-                                    czyZnalazlSecje = true;
+                                    czyZnalazlSekcje = true;
                                     break;
                                 }
                             }
                         }
 
-                        if (czyZnalazlSecje) {
+                        if (czyZnalazlSekcje) {
                             break;
                         }
                     }
                     // A template without the named section is rejected. The catch block then
                     // resets the form to its empty state.
-                    if (!czyZnalazlSecje) {
+                    if (!czyZnalazlSekcje) {
                         throw new Exception("Nie znaleziono obiektu do edycji wzorca wydruku.");
                     }
                 }
@@ -174,11 +174,11 @@ namespace GTRozszerzenie
                 this.groupBoxWystawilOdebral.Enabled = true;
 
                 // Wyswietl wysokosc aktualna
-                decimal wysoscAktualna = TwipToCm(this._boxWyst.Bottom - this._boxWyst.Top);
-                this.textBoxWysokoscAktualna.Text = wysoscAktualna.ToString();
+                decimal wysokoscAktualna = TwipToCm(this._boxWyst.Bottom - this._boxWyst.Top);
+                this.textBoxWysokoscAktualna.Text = wysokoscAktualna.ToString();
                 // The up-down control accepts 0 to 99. A value outside that range throws, which
                 // lands in the catch block below.
-                this.numericUpDownWysokoscNowa.Value = wysoscAktualna;
+                this.numericUpDownWysokoscNowa.Value = wysokoscAktualna;
 
                 this.btnZapiszJako.Enabled = true;
             }
