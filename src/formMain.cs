@@ -284,27 +284,27 @@ namespace GTRozszerzenie
 
         private void menuItemWysokoscNowa1_00_Click(object sender, EventArgs e)
         {
-            this.numericUpDownWysokoscNowa.Value = (decimal)1.00;
+            this.numericUpDownWysokoscNowa.Value = 1.00m;
         }
 
         private void menuItemWysokoscNowa1_50_Click(object sender, EventArgs e)
         {
-            this.numericUpDownWysokoscNowa.Value = (decimal)1.50;
+            this.numericUpDownWysokoscNowa.Value = 1.50m;
         }
 
         private void menuItemWysokoscNowa2_00_Click(object sender, EventArgs e)
         {
-            this.numericUpDownWysokoscNowa.Value = (decimal)2.00;
+            this.numericUpDownWysokoscNowa.Value = 2.00m;
         }
 
         private void menuItemWysokoscNowa2_50_Click(object sender, EventArgs e)
         {
-            this.numericUpDownWysokoscNowa.Value = (decimal)2.50;
+            this.numericUpDownWysokoscNowa.Value = 2.50m;
         }
 
         private void menuItemWysokoscNowa3_00_Click(object sender, EventArgs e)
         {
-            this.numericUpDownWysokoscNowa.Value = (decimal)3.00;
+            this.numericUpDownWysokoscNowa.Value = 3.00m;
         }
 
         private void menuItemWysokoscNowaAktualna_Click(object sender, EventArgs e)
@@ -317,7 +317,7 @@ namespace GTRozszerzenie
         private void menuItemWysokoscNowaOryginalna_Click(object sender, EventArgs e)
         {
             // Presets must stay between 0 and 99 or the up-down control throws.
-            this.numericUpDownWysokoscNowa.Value = (decimal)2.71;
+            this.numericUpDownWysokoscNowa.Value = 2.71m;
         }
         #endregion // Events
 
