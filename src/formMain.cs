@@ -574,7 +574,7 @@ namespace GTRozszerzenie
             this.toolStripMenuItem1,
             this.menuItemWysokoscNowaAktualna,
             this.menuItemWysokoscNowaOryginalna});
-            this.contextMenuWysokoscNowa.Name = "contextMenuStripNowyKolor";
+            this.contextMenuWysokoscNowa.Name = "contextMenuWysokoscNowa";
             this.contextMenuWysokoscNowa.Size = new System.Drawing.Size(165, 164);
             // 
             // menuItemWysokoscNowa1_0
